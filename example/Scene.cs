@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Arguments: a tool's index picks it; +Tag or -Tag enters or leaves the table's trigger with a collider of that tag.
+// Arguments: a tool's index picks it; +Tag or -Tag enters or leaves the trigger with that tag.
 public class Scene {
 	public PlayerMovement player = new PlayerMovement();
 	public Table table = new Table();

@@ -17,13 +17,14 @@ public class Table : MonoBehaviour {
 
 	void OnTriggerEnter (Collider other){
 		if (other.CompareTag("Player")) {
-			// Earlier zooms aren't stopped, so quick re-entry overlaps them.
+			StopAllCoroutines();
 			StartCoroutine(TableEnterExit( true));
 		}
 
 	}
 	void OnTriggerExit (Collider other){
 		if (other.CompareTag("Player")) {
+			StopAllCoroutines();
 			StartCoroutine(TableEnterExit(false));
 		}
 	}

@@ -19,6 +19,8 @@ public class MonoBehaviour : Object {
 		while (routine.MoveNext()) {
 		}
 	}
+	public void StopAllCoroutines() {
+	}
 	public void SendMessage(string name, params object[] args) {
 		GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, args);
 	}
