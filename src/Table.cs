@@ -49,7 +49,7 @@ public class Table : MonoBehaviour {
 	public void PickOjects(int index){
 		player.hasObject = index;
 		// Index must follow enum order: 0 screw, 1 ranch, 2 oil, 3 sprayGun.
-		objects = (Table.Objects)index;
+		objects = (Objects)index;
 		player.ObjectToHand(index);
 		Debug.Log("Has Picked "+ objects.ToString());
 	}
