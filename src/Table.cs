@@ -51,6 +51,6 @@ public class Table : MonoBehaviour {
 		// Index must follow enum order: 0 screw, 1 ranch, 2 oil, 3 sprayGun.
 		objects = (Objects)index;
 		player.ObjectToHand(index);
-		Debug.Log("Has Picked "+ objects.ToString());
+		Debug.Log("Has Picked "+ objects);
 	}
 }
